@@ -9,7 +9,7 @@ namespace FT.PG.SendRequest
         Hold = 7017,
         Release = 7003,
         FundTransferDirect = 7004,
-        FundTransfterWithReleaseHold = 7005,
+        FundTransferWithReleaseHold = 7005,
     };
 
 }
